@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public static class SaveSystem
+{
+  public static void SetGamePlayed(int played)
+  {
+    PlayerPrefs.SetInt("GamePlayed", played);
+  }
+}
