@@ -1,4 +1,3 @@
-using AndroidCaller;
 using UnityEngine;
 
 namespace AndroidCaller
